@@ -126,7 +126,7 @@ public class MainForm : Form
 		this.ContentPanel.BackColor = Color.Transparent;
 		this.ContentPanel.Dock = DockStyle.Fill;
 		this.ContentPanel.Location = new Point(0, 0);
-		this.ContentPanel.Name = Module.DecodeString("朧朤朜朩期朵朳朧朡朥朩朮", key);
+		this.ContentPanel.Name = Module.DecodeString("軌ꃎ뿐꟒냔맖귘诚볜뇞蓠迢", key);
 		this.ContentPanel.Size = new Size(518, 205);
 		this.ContentPanel.TabIndex = 7;
 		base.AutoScaleDimensions = new SizeF(6f, 13f);
@@ -134,10 +134,10 @@ public class MainForm : Form
 		base.ClientSize = new Size(518, 205);
 		base.Controls.Add(this.ContentPanel);
 		base.FormBorderStyle = FormBorderStyle.FixedSingle;
-		base.Icon = (Icon)componentResourceManager.GetObject(Module.DecodeString("朥朠朳翦翪翣翸翤", key));
-		base.Name = Module.DecodeString("朴翵朩朤朥朩", key);
+		base.Icon = (Icon)componentResourceManager.GetObject(Module.DecodeString("\ue9cc믎말뫒ꛔ淪郘룚닜뇞", key));
+		base.Name = Module.DecodeString("背껎룐뷒鏔룖ꯘ뛚", key);
 		base.StartPosition = FormStartPosition.CenterScreen;
-		this.Text = Module.DecodeString("朤朵朩朤朥朩", key);
+		this.Text = Module.DecodeString("裌ꇎ말닒믔듖볘雚ꓜ觞裠郢釤蛦", key);
 		base.ResumeLayout(false);
 	}
 
@@ -160,7 +160,7 @@ public class ProductInfo
 		get
 		{
 			int key = 10;
-			return Environment.GetEnvironmentVariable(Module.DecodeString("疹無旻旸旭旣旣旹既旫", key)) + Module.DecodeString("無旻旸旭旣旣旹既旫", key);
+			return Environment.GetEnvironmentVariable(Module.DecodeString("諊鷌鿎闐鋒臔雖", key)) + Module.DecodeString("韊裌ꇎ말닒믔듖볘雚ꓜ觞裠郢釤蛦", key);
 		}
 	}
 
@@ -169,7 +169,7 @@ public class ProductInfo
 		get
 		{
 			int key = 5;
-			return ProductInfo.AppDataRoot + Module.DecodeString("無旻旸旭旣旣冀", key);
+			return ProductInfo.AppDataRoot + Module.DecodeString("髅談ꯉ꿋ꗍꗏꋑ", key);
 		}
 	}
 
@@ -178,7 +178,7 @@ public class ProductInfo
 		get
 		{
 			int key = 6;
-			return ProductInfo.AppDataRoot + Module.DecodeString("無昬旰旺旨早既旰旰旨", key);
+			return ProductInfo.AppDataRoot + Module.DecodeString("鯆髈껊만믎룐뷒닔ꓖ\uf7d8ꏚ냜돞", key);
 		}
 	}
 
@@ -200,20 +200,20 @@ public class ProductInfo
 		ProductInfo.BackgroundColor = Color.FromArgb(223, 240, 248);
 		ProductInfo.BorderColor = Color.FromArgb(197, 215, 235);
 		ProductInfo.TitleColor = Color.FromArgb(21, 66, 139);
-		ProductInfo.AuxText = Module.DecodeString("昜昗昘昛昛", key);
+		ProductInfo.AuxText = Module.DecodeString("\ue7d3", key);
 		ProductInfo.TextColor = Color.Navy;
 		ProductInfo.AccentTextColor = Color.BlueViolet;
-		ProductInfo.BuildNumber = int.Parse(Module.DecodeString("昜昗昘昛昛", key)) * 100 + int.Parse(Module.DecodeString("昗昗昘昛昛", key)) * 10 + int.Parse(Module.DecodeString("昘昗昘昛昛", key));
+		ProductInfo.BuildNumber = int.Parse(Module.DecodeString("\ue7d3", key)) * 100 + int.Parse(Module.DecodeString("\ue0d3", key)) * 10 + int.Parse(Module.DecodeString("\ue5d3", key));
 		ProductInfo.ControlColor = SystemColors.Control;
 		ProductInfo.PanelColor = Color.LightSteelBlue;
 		ProductInfo.ButtonTextColor = Color.Navy;
 		ProductInfo.LinkTextColor = Color.Navy;
-		ProductInfo.ProductCode = Module.DecodeString("昚昜昘昘", key);
-		ProductInfo.ConfigLevel = Convert.ToInt32(Module.DecodeString("昍昜昘昘", key));
-		ProductInfo.ConfigCount = Convert.ToInt32(Module.DecodeString("昍昚昘昘", key));
-		ProductInfo.InstallPath = ProductInfo.AppDataRoot + Module.DecodeString("昍昗昚昚昗昚", key);
-		ProductInfo.LogPath = ProductInfo.InstallPath + Module.DecodeString("昍昗昚昚昗昜", key);
-		ProductInfo.ProductGuid = new Guid(Module.DecodeString("昖昖昗昜昗昚昚昘昛昘昖昗昗昮昍昗昘昜昙昜昖昜昘昙昘昗昘昖昖昘昙昍昗昘昚昛昜昗昚昙昘昘昘昚昘昖昚昜昗", key));
+		ProductInfo.ProductCode = Module.DecodeString("釓鯕軗", key);
+		ProductInfo.ConfigLevel = Convert.ToInt32(Module.DecodeString("\ue5d3", key));
+		ProductInfo.ConfigCount = Convert.ToInt32(Module.DecodeString("\ue1d3", key));
+		ProductInfo.InstallPath = ProductInfo.AppDataRoot + Module.DecodeString("裓鿕뛗꧙꣛뿝賟軡", key);
+		ProductInfo.LogPath = ProductInfo.InstallPath + Module.DecodeString("裓뿕뛗꧙꣛뿝賟軡쫣諥蟧跩", key);
+		ProductInfo.ProductGuid = new Guid(Module.DecodeString("\ue2d3냕\ue9d7맙\ueedb뿝\ud9df蟡짣틥諧\udde9裫쏭쓯韱쇳쏵헷쏹鷻췽揿⼁㘃戅〇栉㬋㼍甏∑眓∕縗⼙", key));
 	}
 
 	public const string MajorVersion = "3";
