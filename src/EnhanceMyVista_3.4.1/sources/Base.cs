@@ -17,13 +17,13 @@ internal class Module
 	internal static string DecodeString(string encoded, int key)
 	{
 		char[] c = encoded.ToCharArray();
-		int num = 347293376 + key;
+		int mask = 347293376 + key;
 		for (int i = 0; i < c.Length; i++)
 		{
-			short num4 = (short)c[i];
-			byte low = (byte)((int)(num4 & 255) ^ num++);
-			byte high = (byte)((int)(num4 >> 8) ^ num++);
-			c[i] = (char)((int)low << 8 | (int)high);
+			short code = (short)c[i];
+			byte low = (byte)((code & 255) ^ mask++);
+			byte high = (byte)((code >> 8) ^ mask++);
+			c[i] = (char)(low << 8 | high);
 		}
 		return string.Intern(new string(c));
 	}
