@@ -148,9 +148,9 @@ public class MainForm : Form
 		this.ForeColor = ProductInfo.TextColor;
 	}
 
-	private IContainer components = null; // form components
+	private IContainer components = null;
 
-	protected Panel ContentPanel; // content panel
+	protected Panel ContentPanel;
 }
 
 public class ProductInfo
@@ -180,10 +180,6 @@ public class ProductInfo
 			int key = 6;
 			return ProductInfo.AppDataRoot + Module.DecodeString("鯆髈껊만믎룐뷒닔ꓖ\uf7d8ꏚ냜돞", key);
 		}
-	}
-
-	public ProductInfo()
-	{
 	}
 
 	static ProductInfo()
